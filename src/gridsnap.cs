@@ -49,9 +49,10 @@ public class gridsnap : MonoBehaviour {
         {
             
             rect.localPosition = Vector2.Lerp(rect.localPosition, targetPos, t);
-            // Sliding stops within 100 units of the target, and only then are new swipes accepted.
+            // Within 100 units of the target the strip snaps onto it, and only then are new swipes accepted.
             if (Vector3.Distance(rect.localPosition, targetPos)<100)
             {
+                rect.localPosition = targetPos;
                 ismoving = false;
             }
 
